@@ -26,8 +26,6 @@ namespace BXconfig
         {
             InitializeComponent();
 
-            Buttons = false;
-
             // Terminal Init Path
             Terminal.LogsPath = Application.StartupPath+"\\Logs\\";
 
@@ -55,6 +53,8 @@ namespace BXconfig
 
             BXleds.Device = Xb;
             BXleds.Buttons = false;
+
+            Buttons = false;
    
             // Init Addr
             Tst_Addr.Text = Settings.Default.CommAddr.ToString();
