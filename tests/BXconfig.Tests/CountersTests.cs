@@ -50,6 +50,18 @@ namespace BXconfig.Tests
             }
         }
 
+        /// <summary>
+        /// Opens Device and presses the three Read All buttons.
+        /// </summary>
+        private void ReadAll(StandIn Device)
+        {
+            bx.Open(Device);
+            bx.Tab("Counters");
+            bx.Click("Btn_CntReadAll");
+            bx.Click("Btn_IncReadAll");
+            bx.Click("Btn_FltReadAll");
+        }
+
         [Test]
         public void ReadAll_ReadsChannels6And7OnlyFromMajorVersion3()
         {
@@ -58,11 +70,7 @@ namespace BXconfig.Tests
             using (StandIn device = new StandIn(new[] { "0x0c=3", "0x0e=6" }.Concat(values).ToArray()))
             using (bx = new Bx())
             {
-                bx.Open(device);
-                bx.Tab("Counters");
-                bx.Click("Btn_CntReadAll");
-                bx.Click("Btn_IncReadAll");
-                bx.Click("Btn_FltReadAll");
+                ReadAll(device);
                 Assert.AreEqual("0", Box(0, "Txb_Cnt"));
                 Assert.AreEqual("9", Box(6, "Txb_Cnt"));
                 Assert.AreEqual("9", Box(6, "Txb_Inc"));
@@ -71,11 +79,7 @@ namespace BXconfig.Tests
             using (StandIn device = new StandIn(new[] { "0x0c=2" }.Concat(values).ToArray()))
             using (bx = new Bx())
             {
-                bx.Open(device);
-                bx.Tab("Counters");
-                bx.Click("Btn_CntReadAll");
-                bx.Click("Btn_IncReadAll");
-                bx.Click("Btn_FltReadAll");
+                ReadAll(device);
                 Assert.AreEqual("0", Box(5, "Txb_Cnt"));
                 Assert.AreEqual("0", Box(5, "Txb_Filter"));
                 Assert.AreEqual("", Box(6, "Txb_Cnt"));
