@@ -50,7 +50,7 @@ namespace BXconfig
         /// </summary>
         private void MBmaster_MessageHandler(Color CC, string MM)
         {
-            Event_Message(CC, MM);
+            Event_Message?.Invoke(CC, MM);
         }
 
         /// <summary>

@@ -198,12 +198,8 @@ namespace BXconfig
             // Update MonitorControle
             BXmonitor.txb_Version.Text = Version.ToString();
 
-            // Reads the version stored on the device object rather than the event argument. The
-            // notice is only ever shown here, never hidden.
-            if (Xb.Data.Version.NeedReplace())
-            {
-                BXmonitor.Txb_VersionInfo.Visible = true;
-            }
+            // The notice shows for a received version that needs replacing and hides for any other.
+            BXmonitor.Txb_VersionInfo.Visible = Version.NeedReplace();
         }
 
         #endregion
@@ -292,17 +288,15 @@ namespace BXconfig
         {
             try
             {
-                // Empty or non-numeric text, or a value outside the Int16 range, throws here and
+                // Empty or non-numeric text, or a value outside the Byte range, throws here and
                 // is handled by the catch below.
-                Int16 addr = Convert.ToInt16(Tst_Addr.Text);
+                Byte addr = Convert.ToByte(Tst_Addr.Text);
                 // The address is passed to the device before the 0/255 check, so a flagged address
-                // is still applied. The cast keeps the low 8 bits, e.g. 300 becomes 44. This
-                // handler also runs from the constructor when the saved address is loaded, so Xb
-                // must already exist.
+                // is still applied. This handler also runs from the constructor when the saved
+                // address is loaded, so Xb must already exist.
                 Xb.CommAddr = (Byte)addr;
 
-                // The check uses the 16-bit value, so only a typed 0 or 255 shows the warning
-                // icon.
+                // A typed 0 or 255 shows the warning icon.
                 if ((addr == 0)||(addr==255))
                 {
                     Tsb_AddrError.Image = Resources.error;

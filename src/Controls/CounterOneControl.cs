@@ -89,10 +89,10 @@ namespace BXconfig.Controls
             btn_CntWrite.Enabled = false;
             pic_Cnt.Image = Properties.Resources.clock;
             pic_Cnt.Refresh();
-            // Text must parse as UInt64. Convert throws on empty, non-numeric, negative or
-            // too-large input, and Txb_Cnt_TextChanged only reports this without disabling Write.
-            UInt64 tmp = Convert.ToUInt64(Txb_Cnt.Text);
-            if (Xb.CounterWrite(_Channel, tmp) == false)
+            // Text must parse as UInt64. Empty, non-numeric, negative or too-large input is not
+            // sent and shows error1, as Txb_Cnt_TextChanged only reports it without disabling Write.
+            UInt64 tmp;
+            if (UInt64.TryParse(Txb_Cnt.Text, out tmp) && Xb.CounterWrite(_Channel, tmp) == false)
             {
                 pic_Cnt.Image = Properties.Resources.accept;
             }
@@ -129,8 +129,8 @@ namespace BXconfig.Controls
             btn_IncWrite.Enabled = false;
             pic_Inc.Image = Properties.Resources.clock;
             pic_Inc.Refresh();
-            UInt64 tmp = Convert.ToUInt64(Txb_Inc.Text);
-            if (Xb.IncrementWrite(_Channel, tmp) == false)
+            UInt64 tmp;
+            if (UInt64.TryParse(Txb_Inc.Text, out tmp) && Xb.IncrementWrite(_Channel, tmp) == false)
             {
                 pic_Inc.Image = Properties.Resources.accept;
             }
@@ -152,16 +152,15 @@ namespace BXconfig.Controls
             {
                 Txb_Filter.Text = string.Format("{0}", Xb.Data.Cnt[_Channel].Filter.ToString());
                 Pic_Filter.Image = Properties.Resources.accept;
+                Btn_FilterWrite.Enabled = true;
             }
             else
             {
+                // "???" fires Txb_Filter_TextChanged, and Write stays disabled.
                 Txb_Filter.Text = "???";
                 Pic_Filter.Image = Properties.Resources.error1;
             }
             Btn_FilterRead.Enabled = true;
-            // Runs after the Text assignment, so it overrides whatever Txb_Filter_TextChanged set
-            // for Write, even after "???".
-            Btn_FilterWrite.Enabled = true;
         }
 
         private void Btn_FilterWrite_Click(object sender, EventArgs e)
@@ -170,9 +169,9 @@ namespace BXconfig.Controls
             Btn_FilterWrite.Enabled = false;
             Pic_Filter.Image = Properties.Resources.clock;
             Pic_Filter.Refresh();
-            // The filter range is 0 to 65535, so for example 70000 throws OverflowException.
-            UInt16 tmp = Convert.ToUInt16(Txb_Filter.Text);
-            if (Xb.FilterWrite(_Channel, tmp) == false)
+            // The filter range is 0 to 65535, so for example 70000 is not sent and shows error1.
+            UInt16 tmp;
+            if (UInt16.TryParse(Txb_Filter.Text, out tmp) && Xb.FilterWrite(_Channel, tmp) == false)
             {
                 Pic_Filter.Image = Properties.Resources.accept;
             }

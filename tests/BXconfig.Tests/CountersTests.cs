@@ -89,7 +89,7 @@ namespace BXconfig.Tests
         }
 
         [Test]
-        public void BadText_IsReportedInRed_AndABadFilterDisablesItsWrite()
+        public void BadText_IsReportedInRed_NotWritten_AndABadFilterDisablesItsWrite()
         {
             using (StandIn device = new StandIn("0x0c=3", "0x0e=6"))
             using (bx = new Bx())
@@ -101,12 +101,31 @@ namespace BXconfig.Tests
                 Assert.AreEqual(Color.Red.ToArgb(), bx.TerminalColor("Counter Error").ToArgb());
                 bx.Type("Txb_Inc", "-1", Channel(1));
                 Assert.AreEqual(Color.Red.ToArgb(), bx.TerminalColor("Increment Error").ToArgb());
+                // Write sends nothing and stays usable.
+                bx.Click("btn_CntWrite", Channel(1));
+                bx.Click("btn_IncWrite", Channel(1));
+                Assert.IsTrue(bx.Find<Button>("btn_CntWrite", Channel(1)).Enabled);
+                Assert.IsTrue(bx.Find<Button>("btn_IncRead", Channel(1)).Enabled);
+                Assert.AreEqual("TXP=1", bx.Status("Tssl_TXP"));
 
                 Button write = bx.Find<Button>("Btn_FilterWrite", Channel(1));
                 bx.Type("Txb_Filter", "70000", Channel(1));
                 Assert.AreEqual(Color.Red.ToArgb(), bx.TerminalColor("Filter Error").ToArgb());
                 Assert.IsFalse(write.Enabled);
                 bx.Type("Txb_Filter", "70", Channel(1));
+                Assert.IsTrue(write.Enabled);
+
+                // A filter read that nobody answers leaves "???" and Write disabled; after the
+                // port opens again, Write of "???" sends nothing.
+                ToolStripItem addr = bx.Item("Tst_Addr");
+                addr.Text = "5";
+                bx.Click("Btn_FilterRead", Channel(1));
+                Assert.AreEqual("???", Box(1, "Txb_Filter"));
+                Assert.IsFalse(write.Enabled);
+                addr.Text = "1";
+                bx.ClickItem("Tsb_PortClose");
+                bx.Open(device);
+                bx.Click("Btn_FilterWrite", Channel(1));
                 Assert.IsTrue(write.Enabled);
             }
         }

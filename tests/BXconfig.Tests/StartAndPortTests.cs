@@ -144,6 +144,11 @@ namespace BXconfig.Tests
                 Assert.AreEqual("Port Closed", bx.Status("Tssl_PortStatus"));
                 Assert.IsTrue(bx.Item("Tsb_PortOpen").Enabled);
             }
+            // A device that nobody listens to reports the failure by its result alone.
+            using (BXdevice alone = new BXdevice())
+            {
+                Assert.IsTrue(alone.ConnectionOpen(Device.Port + ".missing", 9600, 8, Parity.None, StopBits.One));
+            }
         }
 
         [Test]
@@ -160,8 +165,8 @@ namespace BXconfig.Tests
                 addr.Text = "255";
                 Assert.IsTrue(warning.Available);
 
-                // 257 is no warning; the low 8 bits, 1, become the address, and the device answers.
-                addr.Text = "257";
+                // 1 is no warning; it becomes the address, and the device answers.
+                addr.Text = "1";
                 Assert.IsFalse(warning.Available);
                 bx.Click("Btn_MonitorRead");
                 Assert.AreEqual(1, bx.Count("Device MonitorRead Dump"));
