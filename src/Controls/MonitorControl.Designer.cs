@@ -44,10 +44,10 @@ namespace BXconfig.Controls
       this.chb_BOUT1 = new System.Windows.Forms.CheckBox();
       this.chb_BOUT0 = new System.Windows.Forms.CheckBox();
       this.pic_BOUT = new System.Windows.Forms.PictureBox();
-      this.Btn_BUOTWrite = new System.Windows.Forms.Button();
+      this.Btn_BOUTWrite = new System.Windows.Forms.Button();
       this.Btn_BOUTRead = new System.Windows.Forms.Button();
       this.pic_Read = new System.Windows.Forms.PictureBox();
-      this.groupBox1 = new System.Windows.Forms.GroupBox();
+      this.grb_RunMode = new System.Windows.Forms.GroupBox();
       this.lbl_RunMode = new System.Windows.Forms.Label();
       this.Btn_RunModeBATWrite = new System.Windows.Forms.Button();
       this.pic_RunMode = new System.Windows.Forms.PictureBox();
@@ -63,7 +63,7 @@ namespace BXconfig.Controls
       this.grb_BOUT.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pic_BOUT)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.pic_Read)).BeginInit();
-      this.groupBox1.SuspendLayout();
+      this.grb_RunMode.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pic_RunMode)).BeginInit();
       this.grb_Version.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pic_Version)).BeginInit();
@@ -181,7 +181,7 @@ namespace BXconfig.Controls
       this.grb_BOUT.Controls.Add(this.chb_BOUT1);
       this.grb_BOUT.Controls.Add(this.chb_BOUT0);
       this.grb_BOUT.Controls.Add(this.pic_BOUT);
-      this.grb_BOUT.Controls.Add(this.Btn_BUOTWrite);
+      this.grb_BOUT.Controls.Add(this.Btn_BOUTWrite);
       this.grb_BOUT.Controls.Add(this.Btn_BOUTRead);
       this.grb_BOUT.Location = new System.Drawing.Point(3, 121);
       this.grb_BOUT.Name = "grb_BOUT";
@@ -228,15 +228,15 @@ namespace BXconfig.Controls
       this.pic_BOUT.TabIndex = 6;
       this.pic_BOUT.TabStop = false;
       // 
-      // Btn_BUOTWrite
+      // Btn_BOUTWrite
       // 
-      this.Btn_BUOTWrite.Location = new System.Drawing.Point(282, 17);
-      this.Btn_BUOTWrite.Name = "Btn_BUOTWrite";
-      this.Btn_BUOTWrite.Size = new System.Drawing.Size(58, 23);
-      this.Btn_BUOTWrite.TabIndex = 5;
-      this.Btn_BUOTWrite.Text = "Write";
-      this.Btn_BUOTWrite.UseVisualStyleBackColor = true;
-      this.Btn_BUOTWrite.Click += new System.EventHandler(this.Btn_BUOTWrite_Click);
+      this.Btn_BOUTWrite.Location = new System.Drawing.Point(282, 17);
+      this.Btn_BOUTWrite.Name = "Btn_BOUTWrite";
+      this.Btn_BOUTWrite.Size = new System.Drawing.Size(58, 23);
+      this.Btn_BOUTWrite.TabIndex = 5;
+      this.Btn_BOUTWrite.Text = "Write";
+      this.Btn_BOUTWrite.UseVisualStyleBackColor = true;
+      this.Btn_BOUTWrite.Click += new System.EventHandler(this.Btn_BOUTWrite_Click);
       // 
       // Btn_BOUTRead
       // 
@@ -256,21 +256,21 @@ namespace BXconfig.Controls
       this.pic_Read.TabIndex = 7;
       this.pic_Read.TabStop = false;
       // 
-      // groupBox1
+      // grb_RunMode
       // 
-      this.groupBox1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+      this.grb_RunMode.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-      this.groupBox1.Controls.Add(this.lbl_RunMode);
-      this.groupBox1.Controls.Add(this.Btn_RunModeBATWrite);
-      this.groupBox1.Controls.Add(this.pic_RunMode);
-      this.groupBox1.Controls.Add(this.Btn_RunModeEPSWrite);
-      this.groupBox1.Controls.Add(this.Btn_RunModeRead);
-      this.groupBox1.Location = new System.Drawing.Point(3, 176);
-      this.groupBox1.Name = "groupBox1";
-      this.groupBox1.Size = new System.Drawing.Size(419, 49);
-      this.groupBox1.TabIndex = 8;
-      this.groupBox1.TabStop = false;
-      this.groupBox1.Text = "RunMode";
+      this.grb_RunMode.Controls.Add(this.lbl_RunMode);
+      this.grb_RunMode.Controls.Add(this.Btn_RunModeBATWrite);
+      this.grb_RunMode.Controls.Add(this.pic_RunMode);
+      this.grb_RunMode.Controls.Add(this.Btn_RunModeEPSWrite);
+      this.grb_RunMode.Controls.Add(this.Btn_RunModeRead);
+      this.grb_RunMode.Location = new System.Drawing.Point(3, 176);
+      this.grb_RunMode.Name = "grb_RunMode";
+      this.grb_RunMode.Size = new System.Drawing.Size(419, 49);
+      this.grb_RunMode.TabIndex = 8;
+      this.grb_RunMode.TabStop = false;
+      this.grb_RunMode.Text = "RunMode";
       // 
       // lbl_RunMode
       // 
@@ -391,7 +391,7 @@ namespace BXconfig.Controls
       this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
       this.Controls.Add(this.grb_Version);
-      this.Controls.Add(this.groupBox1);
+      this.Controls.Add(this.grb_RunMode);
       this.Controls.Add(this.pic_Read);
       this.Controls.Add(this.grb_BOUT);
       this.Controls.Add(this.grb_Input);
@@ -405,8 +405,8 @@ namespace BXconfig.Controls
       this.grb_BOUT.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pic_BOUT)).EndInit();
       ((System.ComponentModel.ISupportInitialize)(this.pic_Read)).EndInit();
-      this.groupBox1.ResumeLayout(false);
-      this.groupBox1.PerformLayout();
+      this.grb_RunMode.ResumeLayout(false);
+      this.grb_RunMode.PerformLayout();
       ((System.ComponentModel.ISupportInitialize)(this.pic_RunMode)).EndInit();
       this.grb_Version.ResumeLayout(false);
       this.grb_Version.PerformLayout();
@@ -430,13 +430,13 @@ namespace BXconfig.Controls
     private InputControl BXinput6;
     private System.Windows.Forms.GroupBox grb_BOUT;
     private System.Windows.Forms.PictureBox pic_BOUT;
-    private System.Windows.Forms.Button Btn_BUOTWrite;
+    private System.Windows.Forms.Button Btn_BOUTWrite;
     private System.Windows.Forms.Button Btn_BOUTRead;
     private System.Windows.Forms.CheckBox chb_BOUT1;
     private System.Windows.Forms.CheckBox chb_BOUT0;
     private System.Windows.Forms.CheckBox chb_BOUT2;
     private System.Windows.Forms.PictureBox pic_Read;
-    private System.Windows.Forms.GroupBox groupBox1;
+    private System.Windows.Forms.GroupBox grb_RunMode;
     private System.Windows.Forms.PictureBox pic_RunMode;
     private System.Windows.Forms.Button Btn_RunModeEPSWrite;
     private System.Windows.Forms.Button Btn_RunModeRead;

@@ -53,7 +53,7 @@ namespace BXconfig.Controls
         Btn_MonitorRead.Enabled = value;
         PeriodSelect.Enabled = value;
         Btn_BOUTRead.Enabled = value;
-        Btn_BUOTWrite.Enabled = value;
+        Btn_BOUTWrite.Enabled = value;
 
         Btn_RunModeRead.Enabled = value;
         Btn_RunModeBATWrite.Enabled = value;
@@ -118,21 +118,21 @@ namespace BXconfig.Controls
       Btn_BOUTRead.Enabled = true;
     }
 
-    private void Btn_BUOTWrite_Click(object sender, EventArgs e)
+    private void Btn_BOUTWrite_Click(object sender, EventArgs e)
     {
-      Int16 buoutData=0x00;
+      Int16 boutData=0x00;
   		 
       // For example, BOUT0 and INT checked gives 0x05. Unchecked boxes clear their bit, so all
       // three outputs are always written together.
-      if (chb_BOUT0.Checked) buoutData |= 0x01;
-      if (chb_BOUT1.Checked) buoutData |= 0x02;
-      if (chb_BOUT2.Checked) buoutData |= 0x04;
+      if (chb_BOUT0.Checked) boutData |= 0x01;
+      if (chb_BOUT1.Checked) boutData |= 0x02;
+      if (chb_BOUT2.Checked) boutData |= 0x04;
 
-      Btn_BUOTWrite.Enabled = false;
+      Btn_BOUTWrite.Enabled = false;
       pic_BOUT.Image = BXconfig.Properties.Resources.clock;
       pic_BOUT.Refresh();
       
-      if (!Device.BOUTWrite(buoutData))
+      if (!Device.BOUTWrite(boutData))
       {
         pic_BOUT.Image = BXconfig.Properties.Resources.accept;
       }
@@ -141,7 +141,7 @@ namespace BXconfig.Controls
         pic_BOUT.Image = BXconfig.Properties.Resources.error1;
       }
       
-      Btn_BUOTWrite.Enabled = true;
+      Btn_BOUTWrite.Enabled = true;
     }
 
     private void Btn_RunModeRead_Click(object sender, EventArgs e)

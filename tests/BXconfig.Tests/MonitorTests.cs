@@ -69,7 +69,7 @@ namespace BXconfig.Tests
 
             outputs[0].Checked = false;
             outputs[1].Checked = true;
-            bx.Click("Btn_BUOTWrite");
+            bx.Click("Btn_BOUTWrite");
             outputs[1].Checked = false;
             bx.Click("Btn_BOUTRead");
             Assert.AreEqual(new[] { false, true, true }, outputs.Select(c => c.Checked));
