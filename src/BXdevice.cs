@@ -152,7 +152,7 @@ namespace BXconfig
             }
             return ret;
         }
-        internal bool AdressRead()
+        internal bool AddressRead()
         {
             bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x01, 1);
             if (!ret)
@@ -168,7 +168,7 @@ namespace BXconfig
         /// The new address is written through the current CommAddr, so later calls keep using the
         /// old address until CommAddr is changed.
         /// </summary>
-        internal bool AdressWrite(short NewAddress)
+        internal bool AddressWrite(short NewAddress)
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 2 };
             wr_buff.SetInt16(0, NewAddress, EndianBitConverter.Big);

@@ -70,12 +70,12 @@ namespace BXconfig.Controls
 
         private void Btn_AddrRead_Click(object sender, EventArgs e)
         {
-            Txb_Addr.Text = DeviceCall(Btn_AddrRead, Pic_Addr, Xb.AdressRead) ? Xb.Data.DevicePortAddr.ToString() : "???";
+            Txb_Addr.Text = DeviceCall(Btn_AddrRead, Pic_Addr, Xb.AddressRead) ? Xb.Data.DevicePortAddr.ToString() : "???";
         }
 
         private void Btn_AddrWrite_Click(object sender, EventArgs e)
         {
-            WriteValue(Btn_AddrWrite, Pic_Addr, Txb_Addr, Xb.AdressWrite);
+            WriteValue(Btn_AddrWrite, Pic_Addr, Txb_Addr, Xb.AddressWrite);
         }
 
         private void Btn_SpeedRead_Click(object sender, EventArgs e)
