@@ -43,7 +43,7 @@ namespace BXconfig.Controls
             this.btn_IncWrite.TabIndex = 24;
             this.btn_IncWrite.Text = "W";
             this.btn_IncWrite.UseVisualStyleBackColor = true;
-            this.btn_IncWrite.Click += new System.EventHandler(this.Btn_Inc0Write_Click);
+            this.btn_IncWrite.Click += new System.EventHandler(this.Btn_IncWrite_Click);
             // 
             // btn_CntWrite
             // 
@@ -53,7 +53,7 @@ namespace BXconfig.Controls
             this.btn_CntWrite.TabIndex = 21;
             this.btn_CntWrite.Text = "W";
             this.btn_CntWrite.UseVisualStyleBackColor = true;
-            this.btn_CntWrite.Click += new System.EventHandler(this.Btn_Cnt0Write_Click);
+            this.btn_CntWrite.Click += new System.EventHandler(this.Btn_CntWrite_Click);
             // 
             // btn_IncRead
             // 
@@ -63,7 +63,7 @@ namespace BXconfig.Controls
             this.btn_IncRead.TabIndex = 19;
             this.btn_IncRead.Text = "R";
             this.btn_IncRead.UseVisualStyleBackColor = true;
-            this.btn_IncRead.Click += new System.EventHandler(this.Btn_Inc0Read_Click);
+            this.btn_IncRead.Click += new System.EventHandler(this.Btn_IncRead_Click);
             // 
             // lbl_Inc
             // 
@@ -90,7 +90,7 @@ namespace BXconfig.Controls
             this.btn_CntRead.TabIndex = 16;
             this.btn_CntRead.Text = "R";
             this.btn_CntRead.UseVisualStyleBackColor = true;
-            this.btn_CntRead.Click += new System.EventHandler(this.Btn_Cnt0Read_Click);
+            this.btn_CntRead.Click += new System.EventHandler(this.Btn_CntRead_Click);
             // 
             // lbl_Cnt
             // 

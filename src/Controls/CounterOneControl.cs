@@ -62,7 +62,7 @@ namespace BXconfig.Controls
             }
         }
 
-        public void Btn_Cnt0Read_Click(object sender, EventArgs e)
+        public void Btn_CntRead_Click(object sender, EventArgs e)
         {
             btn_CntRead.Enabled = false;
             pic_Cnt.Image = Properties.Resources.clock;
@@ -84,7 +84,7 @@ namespace BXconfig.Controls
             btn_CntRead.Enabled = true;
         }
 
-        private void Btn_Cnt0Write_Click(object sender, EventArgs e)
+        private void Btn_CntWrite_Click(object sender, EventArgs e)
         {
             btn_CntWrite.Enabled = false;
             pic_Cnt.Image = Properties.Resources.clock;
@@ -103,7 +103,7 @@ namespace BXconfig.Controls
             btn_CntWrite.Enabled = true;
         }
 
-        public void Btn_Inc0Read_Click(object sender, EventArgs e)
+        public void Btn_IncRead_Click(object sender, EventArgs e)
         {
             btn_IncRead.Enabled = false;
             btn_IncWrite.Enabled = false;
@@ -123,7 +123,7 @@ namespace BXconfig.Controls
             btn_IncWrite.Enabled = true;
         }
 
-        private void Btn_Inc0Write_Click(object sender, EventArgs e)
+        private void Btn_IncWrite_Click(object sender, EventArgs e)
         {
             btn_IncRead.Enabled = false;
             btn_IncWrite.Enabled = false;

@@ -89,16 +89,16 @@ namespace BXconfig.Controls
         private void Btn_CntReadAll_Click(object sender, EventArgs e)
         {
             Btn_CntReadAll.Enabled = false;
-            CounterOne0.Btn_Cnt0Read_Click(sender, e);
-            CounterOne1.Btn_Cnt0Read_Click(sender, e);
-            CounterOne2.Btn_Cnt0Read_Click(sender, e);
-            CounterOne3.Btn_Cnt0Read_Click(sender, e);
-            CounterOne4.Btn_Cnt0Read_Click(sender, e);
-            CounterOne5.Btn_Cnt0Read_Click(sender, e);
+            CounterOne0.Btn_CntRead_Click(sender, e);
+            CounterOne1.Btn_CntRead_Click(sender, e);
+            CounterOne2.Btn_CntRead_Click(sender, e);
+            CounterOne3.Btn_CntRead_Click(sender, e);
+            CounterOne4.Btn_CntRead_Click(sender, e);
+            CounterOne5.Btn_CntRead_Click(sender, e);
             if (Xb.Data.Version.Major >= 3)
             {
-                CounterOne6.Btn_Cnt0Read_Click(sender, e);
-                CounterOne7.Btn_Cnt0Read_Click(sender, e);
+                CounterOne6.Btn_CntRead_Click(sender, e);
+                CounterOne7.Btn_CntRead_Click(sender, e);
             }
             Btn_CntReadAll.Enabled = true;
         }
@@ -110,23 +110,23 @@ namespace BXconfig.Controls
         private void Btn_IncReadAll_Click(object sender, EventArgs e)
         {
             Btn_IncReadAll.Enabled = false;
-            CounterOne0.Btn_Inc0Read_Click(sender, e);
+            CounterOne0.Btn_IncRead_Click(sender, e);
             System.Threading.Thread.Sleep(50);
-            CounterOne1.Btn_Inc0Read_Click(sender, e);
+            CounterOne1.Btn_IncRead_Click(sender, e);
             System.Threading.Thread.Sleep(50);
-            CounterOne2.Btn_Inc0Read_Click(sender, e);
+            CounterOne2.Btn_IncRead_Click(sender, e);
             System.Threading.Thread.Sleep(50);
-            CounterOne3.Btn_Inc0Read_Click(sender, e);
+            CounterOne3.Btn_IncRead_Click(sender, e);
             System.Threading.Thread.Sleep(50);
-            CounterOne4.Btn_Inc0Read_Click(sender, e);
+            CounterOne4.Btn_IncRead_Click(sender, e);
             System.Threading.Thread.Sleep(50);
-            CounterOne5.Btn_Inc0Read_Click(sender, e);
+            CounterOne5.Btn_IncRead_Click(sender, e);
             System.Threading.Thread.Sleep(50);
             if (Xb.Data.Version.Major >= 3)
             {
-                CounterOne6.Btn_Inc0Read_Click(sender, e);
+                CounterOne6.Btn_IncRead_Click(sender, e);
                 System.Threading.Thread.Sleep(50);
-                CounterOne7.Btn_Inc0Read_Click(sender, e);
+                CounterOne7.Btn_IncRead_Click(sender, e);
                 System.Threading.Thread.Sleep(50);
             }
             Btn_IncReadAll.Enabled = true;
