@@ -112,12 +112,12 @@ namespace BXconfig.Controls
           Tmr_Blink.Enabled = false;
           break;
         case LedMode.LED_MODE_BLINK:
-          BrushState = LED_Toogle(LedBrush);
+          BrushState = LED_Toggle(LedBrush);
           Tmr_Blink.Interval = 500;
           Tmr_Blink.Enabled = true;
           break;
         case LedMode.LED_MODE_BLINK_FAST:
-          BrushState = LED_Toogle(LedBrush);
+          BrushState = LED_Toggle(LedBrush);
           Tmr_Blink.Interval = 100;
           Tmr_Blink.Enabled = true;
           break;
@@ -137,7 +137,7 @@ namespace BXconfig.Controls
     /// reference and must be Brushes.Green, DarkRed or DarkOrange; any other brush, including the
     /// LightGray default, throws.
     /// </summary>
-    private Brush LED_Toogle(Brush LB)
+    private Brush LED_Toggle(Brush LB)
     {
       State = !State;
       if (LB == Brushes.Green)
@@ -166,7 +166,7 @@ namespace BXconfig.Controls
     }
 
     /// <summary>
-    /// Follows the same colour rule as LED_Toogle, so any other brush throws.
+    /// Follows the same colour rule as LED_Toggle, so any other brush throws.
     /// </summary>
     private Brush LED_On(Brush LB)
     {
