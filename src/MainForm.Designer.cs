@@ -30,7 +30,7 @@ namespace BXconfig
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.MnsMain = new System.Windows.Forms.MenuStrip();
-            this.MnuMain_File_Exit_Item = new System.Windows.Forms.ToolStripMenuItem();
+            this.fileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.deviceToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.MnuMain_Device_FWupdate_Item = new System.Windows.Forms.ToolStripMenuItem();
@@ -82,7 +82,7 @@ namespace BXconfig
             // MnsMain
             // 
             this.MnsMain.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.MnuMain_File_Exit_Item,
+            this.fileToolStripMenuItem,
             this.deviceToolStripMenuItem,
             this.helpToolStripMenuItem});
             this.MnsMain.Location = new System.Drawing.Point(0, 0);
@@ -91,13 +91,13 @@ namespace BXconfig
             this.MnsMain.TabIndex = 6;
             this.MnsMain.Text = "menuStrip1";
             // 
-            // MnuMain_File_Exit_Item
+            // fileToolStripMenuItem
             // 
-            this.MnuMain_File_Exit_Item.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.exitToolStripMenuItem});
-            this.MnuMain_File_Exit_Item.Name = "MnuMain_File_Exit_Item";
-            this.MnuMain_File_Exit_Item.Size = new System.Drawing.Size(37, 20);
-            this.MnuMain_File_Exit_Item.Text = "File";
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(37, 20);
+            this.fileToolStripMenuItem.Text = "File";
             // 
             // exitToolStripMenuItem
             // 
@@ -463,7 +463,7 @@ namespace BXconfig
         private System.Windows.Forms.TabPage Tab_Counter;
         private BXconfig.Controls.CountersControl BXcounter;
         private System.Windows.Forms.ToolStripButton Tsb_AddrError;
-        private System.Windows.Forms.ToolStripMenuItem MnuMain_File_Exit_Item;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
         private System.Windows.Forms.ToolStripStatusLabel Tssl_Version;
         private System.Windows.Forms.ToolStripStatusLabel Tssl_TXP;
