@@ -58,7 +58,7 @@ namespace BXconfig
         /// </summary>
         internal bool MonitorRead()
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x20, 2);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_BIN_SINGLE_INPUTS, 2);
             if (!ret)
             {
                 // The raw reply is dumped before parsing so the bytes can be checked against the
@@ -74,7 +74,7 @@ namespace BXconfig
         }
         internal bool BOUTRead()
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x30, 1);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_BOUT, 1);
             if (!ret)
             {
                 string intro = $"Device BOUTRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -91,7 +91,7 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 2 };
             wr_buff.SetInt16(0, Value, EndianBitConverter.Big);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 0x30, 1, wr_buff.ToArray());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_BOUT, 1, wr_buff.ToArray());
             wr_buff.Dispose();
             return ret;
         }
@@ -136,7 +136,7 @@ namespace BXconfig
         /// </summary>
         internal bool VersionRead()
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x0c, 3);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_FW_MAJOR, 3);
             if (!ret)
             {
                 string intro = $"Device VersionRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -154,7 +154,7 @@ namespace BXconfig
         }
         internal bool AddressRead()
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x01, 1);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_ADDR, 1);
             if (!ret)
             {
                 string intro = $"Device AddressRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -172,13 +172,13 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 2 };
             wr_buff.SetInt16(0, NewAddress, EndianBitConverter.Big);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 0x01, 1, wr_buff.ToArray());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_ADDR, 1, wr_buff.ToArray());
             wr_buff.Dispose();
             return ret;
         }
         internal bool SpeedRead()
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x02, 1);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_SPEEDID, 1);
             if (!ret)
             {
                 string intro = $"Device SpeedRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -195,14 +195,14 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 2 };
             wr_buff.SetInt16(0, NewSpeedID, EndianBitConverter.Big);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 0x02, 1, wr_buff.GetRAW());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_SPEEDID, 1, wr_buff.GetRAW());
             wr_buff.Dispose();
             return ret;
         }
 
         internal bool ParityRead()
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x03, 1);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_PARITYID, 1);
             if (!ret)
             {
                 string intro = $"Device ParityRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -217,7 +217,7 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 2 };
             wr_buff.SetInt16(0, NewParity, EndianBitConverter.Big);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 0x03, 1, wr_buff.GetRAW());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_PARITYID, 1, wr_buff.GetRAW());
             wr_buff.Dispose();
             return ret;
         }
@@ -226,7 +226,7 @@ namespace BXconfig
         {
             // Uses the dedicated serial-number function codes instead of the holding-register
             // ones, at start 0x13 with a count of 4.
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadSerialNumber, 0x13, 4);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadSerialNumber, (int)BXdeviceRegisters.MOB_REG_SERIALNUM0, 4);
             if (!ret)
             {
                 string intro = $"Device SNRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -240,7 +240,7 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer() { Size = 2 };
             wr_buff.SetRAW(SNraw);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteSerialNumber, 0x13, 4, wr_buff.GetRAW());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteSerialNumber, (int)BXdeviceRegisters.MOB_REG_SERIALNUM0, 4, wr_buff.GetRAW());
             wr_buff.Dispose();
             return ret;
         }
@@ -251,7 +251,7 @@ namespace BXconfig
         /// </summary>
         internal bool CounterRead(int Channel)
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x50+4*Channel, 4);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_CNT0_HIHI+4*Channel, 4);
             if (!ret)
             {
                 string intro = $"Device CounterRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -269,7 +269,7 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 8 };
             wr_buff.SetUInt64(0, Value, EndianBitConverter.Big);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 0x50+4*Channel, 4, wr_buff.GetRAW());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_CNT0_HIHI+4*Channel, 4, wr_buff.GetRAW());
             wr_buff.Dispose();
             return ret;
         }
@@ -279,7 +279,7 @@ namespace BXconfig
         /// </summary>
         internal bool IncrementRead(int Channel)
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x70+4 * Channel, 4);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_INC0_HIHI+4 * Channel, 4);
             if (!ret)
             {
                 string intro = $"Device IncrementRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -293,7 +293,7 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 8 };
             wr_buff.SetUInt64(0, Value, EndianBitConverter.Big);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 0x70+4 * Channel, 4, wr_buff.GetRAW());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_INC0_HIHI+4 * Channel, 4, wr_buff.GetRAW());
             wr_buff.Dispose();
             return ret;
         }
@@ -302,7 +302,7 @@ namespace BXconfig
         /// </summary>
         internal bool FilterRead(int Channel)
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x90 + Channel, 1);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_FILTER0 + Channel, 1);
             if (!ret)
             {
                 string intro = $"Device FilterRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -316,14 +316,14 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 2 };
             wr_buff.SetUInt16(0, Value, EndianBitConverter.Big);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 0x90 + Channel, 1, wr_buff.GetRAW());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_FILTER0 + Channel, 1, wr_buff.GetRAW());
             wr_buff.Dispose();
             return ret;
         }
         internal bool SensorTypeRead()
         {
-            // 30 is decimal here (0x1e), which is just below the run mode register 0x1f.
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 30, 1);
+            // MOB_REG_BIN_SENSOR_TYPE is 30 decimal (0x1e), just below the run mode register 0x1f.
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_BIN_SENSOR_TYPE, 1);
             if (!ret)
             {
                 string intro = $"Device SensorTypeRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -337,7 +337,7 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 2 };
             wr_buff.SetInt16(0, NewSensorType, EndianBitConverter.Big);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 30, 1, wr_buff.GetRAW());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_BIN_SENSOR_TYPE, 1, wr_buff.GetRAW());
             wr_buff.Dispose();
             return ret;
         }
@@ -352,7 +352,7 @@ namespace BXconfig
             // This uses the last version read. If VersionRead has not run yet, Major is 0 and only
             // 12 registers are read.
             if(Data.Version.Major>=3)n=14;
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x100, n);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_LED_MODE_A, n);
             if (!ret)
             {
                 string intro = $"Device LedsRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -373,7 +373,7 @@ namespace BXconfig
             wr_buff.SetUInt16(0, NewMode, EndianBitConverter.Big);
             // LedID is added to base 0x100, so LED 0 is register 0x100, and it should stay below
             // the count Leds_Read uses.
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 0x100 + LedID, 1, wr_buff.GetRAW());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_LED_MODE_A + LedID, 1, wr_buff.GetRAW());
             wr_buff.Dispose();
             return ret;
         }
@@ -383,7 +383,7 @@ namespace BXconfig
         /// </summary>
         internal bool WorkModeRead()
         {
-            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, 0x400, 1);
+            bool ret = MBmaster.RegisterRead(CommAddr, CommunicLib.ModbusFunctions.ReadHoldingRegisters, (int)BXdeviceRegisters.MOB_REG_MCU_WORKMODE, 1);
             if (!ret)
             {
                 string intro = $"Device WorkModeRead Dump:{ByteArrayConvert.ByteArrayToHexString(MBmaster.Read_Data.GetRAW())}\n";
@@ -395,7 +395,7 @@ namespace BXconfig
         {
             BinaryBuffer wr_buff = new BinaryBuffer { Size = 2 };
             wr_buff.SetUInt16(0, NewMode, EndianBitConverter.Big);
-            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, 0x400, 1, wr_buff.GetRAW());
+            bool ret = MBmaster.RegisterWrite(CommAddr, CommunicLib.ModbusFunctions.WriteMultipleRegisters, (int)BXdeviceRegisters.MOB_REG_MCU_WORKMODE, 1, wr_buff.GetRAW());
             wr_buff.Dispose();
             return ret;
         }
