@@ -294,7 +294,7 @@ namespace BXconfig
                 // The address is passed to the device before the 0/255 check, so a flagged address
                 // is still applied. This handler also runs from the constructor when the saved
                 // address is loaded, so Xb must already exist.
-                Xb.CommAddr = (Byte)addr;
+                Xb.CommAddr = addr;
 
                 // A typed 0 or 255 shows the warning icon.
                 if ((addr == 0)||(addr==255))

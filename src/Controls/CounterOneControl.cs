@@ -187,7 +187,7 @@ namespace BXconfig.Controls
         {
             try
             {
-                UInt64 N = Convert.ToUInt64(Txb_Cnt.Text);
+                Convert.ToUInt64(Txb_Cnt.Text);
             }
             catch (Exception ex)
             {
@@ -200,7 +200,7 @@ namespace BXconfig.Controls
         {
             try
             {
-                UInt64 N = Convert.ToUInt64(Txb_Inc.Text);
+                Convert.ToUInt64(Txb_Inc.Text);
             }
             catch (Exception ex)
             {
@@ -217,7 +217,7 @@ namespace BXconfig.Controls
         {
             try
             {
-                ushort  N = Convert.ToUInt16(Txb_Filter.Text);
+                Convert.ToUInt16(Txb_Filter.Text);
                 Btn_FilterWrite.Enabled = ButtonsEnabled;
             }
             catch (Exception ex)
